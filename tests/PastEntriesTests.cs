@@ -16,7 +16,7 @@ namespace LYNX_FTY_V3.Tests
         private const string OtherMachine = "OTHER-STATION";
         private readonly string pin = "T" + Guid.NewGuid().ToString("N").Substring(0, 10);
         private readonly string otherPin = "O" + Guid.NewGuid().ToString("N").Substring(0, 10);
-        private readonly DateTime now = DateTime.Now.Date.Add(TimeSpan.FromSeconds((int)DateTime.Now.TimeOfDay.TotalSeconds));
+        private readonly DateTime now = new DateTime(DateTime.Now.Ticks / TimeSpan.TicksPerSecond * TimeSpan.TicksPerSecond);
         private Form form;
 
         public PastEntriesTests()
@@ -151,7 +151,6 @@ namespace LYNX_FTY_V3.Tests
             Assert.Empty(Application.OpenForms.OfType<pastEntries>());
             Assert.NotEqual("", Find<Label>("msgLbl").Text);
 
-            Find<TextBox>("userTxt").Text = "tester";
             Find<TextBox>("pinTxt").Text = pin;
             Click("loginBtn");
             form = Application.OpenForms.OfType<pastEntries>().Single();
