@@ -43,7 +43,7 @@ namespace LYNX_FTY_V3
 
             try
             {
-                String connStr = "Server=" + globalVars.targetIP + "; Uid=admin;Pwd=<password>;SslMode=none";
+                String connStr = "Server=" + globalVars.targetIP + "; Uid=admin;Pwd=<password>;SslMode=Required";
                 MySqlConnection conn = new MySqlConnection(connStr);
                 conn.Open();
 
@@ -220,7 +220,7 @@ namespace LYNX_FTY_V3
                 String user = result.Split(';')[6];
                 String userPIN = result.Split(';')[7];
 
-                String connStr = "Server=" + globalVars.targetIP + "; Uid=admin;Pwd=<password>;SslMode=none";
+                String connStr = "Server=" + globalVars.targetIP + "; Uid=admin;Pwd=<password>;SslMode=Required";
                 MySqlConnection conn = new MySqlConnection(connStr);
                 conn.Open();
 

@@ -13,3 +13,4 @@ CREATE TABLE IF NOT EXISTS dt_fty_master.fty (
 
 CREATE USER IF NOT EXISTS 'admin'@'%' IDENTIFIED BY '<password>';
 GRANT ALL PRIVILEGES ON dt_fty_master.* TO 'admin'@'%';
+ALTER USER 'admin'@'%' REQUIRE SSL;

@@ -212,7 +212,7 @@ namespace LYNX_FTY_V3.Tests
 
         private static MySqlConnection Connect()
         {
-            MySqlConnection conn = new MySqlConnection("Server=" + globalVars.targetIP + "; Uid=admin;Pwd=<password>;SslMode=none");
+            MySqlConnection conn = new MySqlConnection("Server=" + globalVars.targetIP + "; Uid=admin;Pwd=<password>;SslMode=Required");
             conn.Open();
             return conn;
         }
