@@ -95,8 +95,9 @@ namespace LYNX_FTY_V3
                     }
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {
@@ -106,9 +107,9 @@ namespace LYNX_FTY_V3
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
