@@ -17,7 +17,7 @@ namespace LYNX_FTY_V3
         private void pastEntries_Load(object sender, EventArgs e)
         {
             this.Location = new Point(0, 0);
-            userTxt.Text = globalVars.currentUser.ToString();
+            userTxt.Text = globalVars.currentUser;
 
             pastEntriesLbl.Text = "Past Entries on the: " + globalVars.Machine;
             getPastEntries();
@@ -68,7 +68,7 @@ namespace LYNX_FTY_V3
                         qry = "select * from dt_fty_master.fty where userPIN = @userPIN" + machineNameApp + " order by datetime desc;";
                     }
 
-                    Console.WriteLine(qry.ToString());
+                    Console.WriteLine(qry);
 
                     MySqlCommand cmd = new MySqlCommand(qry, conn);
                     cmd.Parameters.AddWithValue("@userPIN", globalVars.currentUserPIN);
@@ -230,7 +230,7 @@ namespace LYNX_FTY_V3
 
                     string qry = "DELETE from dt_fty_master.fty WHERE datetime = @datetime and partnumber = @partnumber and userPIN = @userPIN;";
 
-                    Console.WriteLine(qry.ToString());
+                    Console.WriteLine(qry);
 
                     MySqlCommand cmd = new MySqlCommand(qry, conn);
                     cmd.Parameters.AddWithValue("@datetime", dateTime);
