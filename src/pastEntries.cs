@@ -215,11 +215,7 @@ namespace LYNX_FTY_V3
                 dateTime = dateTime.Trim(' ');
                 DateTime dt = DateTime.Parse(dateTime);
                 dateTime = dt.ToString("yyyy-MM-dd HH:mm:ss");
-                String workOrder = result.Split(';')[2];
                 String partNumber = result.Split(';')[3];
-
-                String user = result.Split(';')[6];
-                String userPIN = result.Split(';')[7];
 
                 String connStr = "Server=" + globalVars.targetIP + "; Uid=admin;Pwd=<password>;SslMode=Required";
                 MySqlConnection conn = new MySqlConnection(connStr);
